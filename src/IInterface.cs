@@ -18,6 +18,11 @@ namespace SyreTec
         MessageType MessageType { get; }
     }
 
+    //-- Packet interface
+    public interface IPacket
+    {
+    }
+
     //-- Client->S.B packet interface
     public interface IClientToServerPacket : IPacket
     {
