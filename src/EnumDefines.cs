@@ -403,7 +403,7 @@ namespace SyreTec
         /// <summary>
         /// Raised when no character information is found in the DB.
         /// </summary>
-        kCharacterDataNotExists               = 4004,   //-- DB에 Character 정보가 ?낮찌‘梨剩?
+        kCharacterDataNotExists               = 4004,   //-- DB에 Character 정보가 없는 경우
         kCharacterGenerateFailed              = 4005,   //-- 캐릭터 생성 실패
 
         //-- Post Error
