@@ -48,8 +48,7 @@ namespace SyreTec.Utility
 
                 if (ms_customAttributes[type] != null)
                 {
-                    ProtoCustomAttribute customAttribute = ms_customAttributes[type];
-                    isAllowNull = customAttribute.IsAllowNull;                      
+                    isAllowNull = ms_customAttributes[type].IsAllowNull;
                 }
 
                 // Types that allow null get an empty instance, so callers can read the fields'
